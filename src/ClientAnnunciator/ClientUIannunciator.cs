@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.Serialization;
+using Torritix.Enterprise.Client.Framework.Contract.Settings;
+
+namespace Torritix.Enterprise.Client.Framework.Contract.ClientAnnunciator
+{
+    /// <summary>
+    /// The wire name differs from the class name, and peers see MetadataChangedMessage. Renaming
+    /// the class is safe, but changing Name is not.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "MetadataChangedMessage")]
+    public class ChangedMetadata
+    {
+        [DataMember(Name = "Name")]
+        public SettingsName Name { get; protected set; }
+
+        [DataMember(Name = "ValueFrom")]
+        public SettingsItemMetadata ValueFrom { get; protected set; }
+
+        [DataMember(Name = "ValueTo")]
+        public SettingsItemMetadata ValueTo { get; protected set; }
+
+        /// <summary>
+        /// The serializer does not run this on deserialization. No check is made that valueFrom and
+        /// valueTo differ.
+        /// </summary>
+        public ChangedMetadata(SettingsName name, SettingsItemMetadata valueFrom, SettingsItemMetadata valueTo)
+        {
+            Name = name;
+            ValueFrom = valueFrom;
+            ValueTo = valueTo;
+        }
+    }
+
+    [Serializable]
+    [DataContract(Name = "SettingsChangedMessage")]
+    public class ChangedSettings
+    {
+        [DataMember(Name = "Name")]
+        public SettingsName Name { get; protected set; }
+
+        /// <summary>
+        /// Because this is typed as object, its runtime type must be known to the serializer, or
+        /// serialization fails.
+        /// </summary>
+        [DataMember(Name = "ValueFrom")]
+        public object ValueFrom { get; protected set; }
+
+        [DataMember(Name = "ValueTo")]
+        public object ValueTo { get; protected set; }
+
+        public ChangedSettings(SettingsName name, object valueFrom, object valueTo)
+        {
+            Name = name;
+            ValueFrom = valueFrom;
+            ValueTo = valueTo;
+        }
+    }
+
+}
