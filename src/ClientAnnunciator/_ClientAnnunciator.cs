@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using Serialize.Linq.Serializers;
 
 namespace Torritix.Enterprise.Client.Framework.Contract.ClientAnnunciator;
 

@@ -3,16 +3,6 @@ using System.ServiceModel;
 
 namespace Torritix.Enterprise.Client.Framework.Contract.Network
 {
-    /// <summary>
-    /// Members carry no explicit values, so the numeric values follow declaration order.
-    /// </summary>
-    public enum ContextualNetworkType
-    {
-            Indeterminate,
-            Public,
-            Private
-    }
-
     public interface INetwork : IContract
     {
         List<string> GetNetworkSSIDWithinRangeList();

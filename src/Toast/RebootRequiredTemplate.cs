@@ -58,7 +58,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Toast
                 // The friendly name is the RebootToastType name rather than a plugin name; the app
                 // performance variant passes an empty title, which the template then skips.
                 GenericActionCenterTemplate genericToastTemplate = new GenericActionCenterTemplate(
-                    _IsAppPerformance ? RebootToastType.AppPerformance.ToString() : RebootToastType.RestartRequired.ToString(),
+                    _IsAppPerformance ? RebootToastType.TorritixOptimizerAppPerformanceRebootToast.ToString() : RebootToastType.TorritixOptimizerGenericRebootToast.ToString(),
                     _Contract,
                     _IsAppPerformance ? string.Empty : GENERIC_REBOOT_TITLE,
                     _IsAppPerformance ? APP_PERFORMANCE_REBOOT_DESCRIPTION : GENERIC_REBOOT_DESCRIPTION);

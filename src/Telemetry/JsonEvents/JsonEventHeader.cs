@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry.JsonEvents
 {
-    [JsonObject(ItemNullValueHandling = NullValueHandling.None, NamingStrategyType = typeof(Newtonsoft.Json.Serialization.CamelCaseNamingStrategy))]
+    [JsonObject(ItemNullValueHandling = NullValueHandling.Include, NamingStrategyType = typeof(Newtonsoft.Json.Serialization.CamelCaseNamingStrategy))]
     [Serializable()]
     public class JsonEventHeader
     {

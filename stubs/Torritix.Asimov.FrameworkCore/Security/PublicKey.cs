@@ -1,0 +1,13 @@
+// Stand-in for Torritix.Asimov.FrameworkCore.Security.PublicKey, the maker's framework type, which no registry serves.
+// The contract library calls none of its members; it is a plain data contract.
+namespace Torritix.Asimov.FrameworkCore.Security
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [DataContract(Name = "PublicKey")]
+    [Serializable]
+    public class PublicKey
+    {
+    }
+}
