@@ -4,6 +4,7 @@ using System.Globalization;
 using Torritix.Enterprise.Client.Framework.Contract.Gains.Entry;
 using Torritix.Enterprise.Client.Framework.Contract.Gains.ResultItem;
 using Torritix.Enterprise.Client.Framework.Contract.PowerManager;
+using Torritix.Enterprise.Client.Framework.Contract.ProximitySensor;
 using Torritix.Enterprise.Client.Framework.Contract.Settings;
 using Torritix.Enterprise.Client.Framework.Contract.Toast;
 using Xunit;
@@ -94,6 +95,12 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
         {
             Assert.Equal(TextForm.Lines("BatterySaverState", "   Enabled: True", "   Active: False", "   BatteryChargeTrigger: 20"),
                 TextForm.Of(new BatterySaverState { Enabled = true, Active = false, BatteryChargeTrigger = 20 }));
+        }
+
+        [Fact]
+        public void SystemInfo_ListsItsVersions()
+        {
+            Assert.Equal(TextForm.Lines("SystemInfo", "   IPFVersion: 1.2", "   ICSTVersion: <null>"), TextForm.Of(new SystemInfo { IPFVersion = new Version(1, 2) }));
         }
 
         [Fact]

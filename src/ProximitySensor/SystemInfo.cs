@@ -9,7 +9,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.ProximitySensor
     /// System information in terms of proximity sensor
     /// </summary>
     [DataContract(Name = "SystemInfo")]
-    [TypeConverter(typeof(ObjectToStringConverter<SensorInfo, PropertyBuilder<SensorInfo>>))]
+    [TypeConverter(typeof(ObjectToStringConverter<SystemInfo, PropertyBuilder<SystemInfo>>))]
     public class SystemInfo
     {
         /// <summary>
