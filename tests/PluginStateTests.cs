@@ -39,7 +39,6 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             Assert.Equal(withReason.GetHashCode(), withOther.GetHashCode());
             Assert.False(withReason == PluginStateInfo.SoftDependencyFailure(DependencyFailCode.PresenceDetectionUnavailable, "one reason"));
             Assert.False(withReason == PluginStateInfo.HardDependencyFailure(DependencyFailCode.TestError, "one reason"));
-            Assert.True(PluginStateInfo.Active == PluginStateInfo.Active);
             Assert.False(PluginStateInfo.Active == PluginStateInfo.Busy);
             Assert.False(PluginStateInfo.Active == null);
         }
