@@ -62,21 +62,23 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
         public void GenericTemplate_SharesOneCapBetweenButtonsAndMenuItems_AndAnotherBetweenDropdownsAndTextBoxes()
         {
             GenericActionCenterTemplate template = new GenericActionCenterTemplate("Plugin", "IPlugin", null, null);
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < 2; i++)
             {
                 Assert.True(template.AddButton("Button", "button" + i));
                 Assert.True(template.AddContextMenuItem("Item", "item" + i));
                 Assert.True(template.AddDropdown("Choose", "dropdown" + i, null, new (string, string)[0]));
                 Assert.True(template.AddTextBox("Name", "textbox" + i, null));
             }
+            Assert.True(template.AddButton("Button", "button2"));
+            Assert.True(template.AddTextBox("Name", "textbox2", null));
 
             Assert.False(template.AddButton("Button", "button"));
             Assert.False(template.AddContextMenuItem("Item", "item"));
             Assert.False(template.AddDropdown(new ToastDropdownModel("dropdown", null, null)));
             Assert.False(template.AddTextBox("Name", "textbox", null));
             ActionCenterNotificationModel model = template.ToToast();
-            Assert.Equal(6, model.Buttons.Count + model.ContextMenu.Count);
-            Assert.Equal(6, model.Dropdowns.Count + model.TextBoxes.Count);
+            Assert.Equal(5, model.Buttons.Count + model.ContextMenu.Count);
+            Assert.Equal(5, model.Dropdowns.Count + model.TextBoxes.Count);
         }
 
         [Fact]

@@ -32,17 +32,18 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             Assert.False(template.AddKey("Close", null, PressKey.Esc));
             Assert.False(template.AddToggleButton(string.Empty, "Remember"));
 
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < 2; i++)
             {
                 Assert.True(template.AddKey("Key", "key" + i, PressKey.Esc));
                 Assert.True(template.AddButton("Button", "button" + i));
             }
+            Assert.True(template.AddKey("Key", "key2", PressKey.Esc));
 
             Assert.False(template.AddKey("Key", "key", PressKey.Esc));
             Assert.False(template.AddButton("Button", "button"));
             Assert.False(template.AddToggleButton("toggle"));
             DialogNotificationModel model = template.ToToast();
-            Assert.Equal(6, model.Keys.Count + model.Buttons.Count);
+            Assert.Equal(5, model.Keys.Count + model.Buttons.Count);
             Assert.Empty(model.ToggleButtons);
             Assert.Empty(model.VisualChildren);
         }

@@ -28,6 +28,9 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             Assert.Equal(2, (int)error["count"]);
             Assert.EndsWith("Z", error["firstTime"].ToString(Formatting.None).Trim('"'));
             Assert.Equal(Local.ToUniversalTime(), DateTime.Parse(error["lastTime"].ToString(Formatting.None).Trim('"')).ToUniversalTime());
+
+            Error read = JsonConvert.DeserializeObject<Error>(json["data"].ToString());
+            Assert.Equal(("E1", ErrorSeverity.High), (Assert.Single(read.Errors).Code, read.Errors[0].Severity));
         }
 
         [Fact]
@@ -46,7 +49,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             Assert.EndsWith("Z", appOpen["openTime"].ToString(Formatting.None).Trim('"'));
 
             JObject uiEvent = JObject.Parse(JsonConvert.SerializeObject(new UiEventData { ClickOn = "button", Event = UiEventAction.PageView, Count = 3 }));
-            Assert.Equal("button", (string)uiEvent["clickOn"]);
+            Assert.Equal("button", (string)uiEvent["object"]);
             Assert.Equal("pageView", (string)uiEvent["event"]);
             Assert.Equal(3, (int)uiEvent["count"]);
         }

@@ -61,6 +61,8 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             Assert.Contains("Granularity (dead band):                 5" + nl, text);
             Assert.Contains("Advanced Charging Mode:                  <null>" + nl, text);
             Assert.EndsWith("Error:                                   Unknown" + nl, text);
+
+            Assert.Contains("Device Chemistry:           " + nl, new BatteryInformation().ToString());
         }
     }
 }

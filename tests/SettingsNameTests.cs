@@ -17,7 +17,8 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             Assert.Equal("Timer", name.LastPart);
             Assert.Equal(new[] { "IProximitySensor", "WalkAwayLock", "Timer" }, (string[])name);
             Assert.Equal("A.B", new SettingsName("A", "B").ToString());
-            Assert.False(new SettingsName((string)null).IsEmpty);
+            Assert.True(new SettingsName((string)null).IsEmpty);
+            Assert.False(name.IsEmpty);
             Assert.Equal(string.Empty, new SettingsName((string)null).ToString());
         }
 

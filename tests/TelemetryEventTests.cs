@@ -35,6 +35,9 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             FolderEvent folder = Assert.IsType<FolderEvent>(RoundTrip(new FolderEvent(@"C:\logs", metadata)));
             Assert.Equal(@"C:\logs", folder.FolderPath);
             Assert.Equal(new[] { "kind=log" }, folder.Metadata.Select(item => item.Key + "=" + item.Value));
+
+            ComplexEvent complex = Assert.IsType<ComplexEvent>(RoundTrip(new ComplexEvent(new EventTag("UUE-Data"), metadata)));
+            Assert.Equal(new[] { "kind=log" }, complex.KeyValuePairs.Select(item => item.Key + "=" + item.Value));
         }
 
         [Fact]
@@ -48,6 +51,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             Assert.False(policy.Equals(new SimpleEvent(new EventTag("Other"))));
             Assert.False(policy.Equals((object)null));
             Assert.Equal(0, new SimpleEvent().GetHashCode());
+            Assert.Contains(new SimpleEvent(new EventTag("UUE-Policy")), new HashSet<SimpleEvent> { policy });
         }
 
         [Fact]
@@ -68,7 +72,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             Assert.False(policy.TelemetryConsent);
             Assert.True(policy.GlobalNotification);
             Assert.Equal(new[] { "GlobalNotification", "Headless", "SkipProximity", "TelemetryConsent" }, policy.KeyValuePairs.Select(item => item.Key).OrderBy(key => key));
-            Assert.Contains(new KeyValuePair<string, string>("GlobalNotification", "True"), policy.KeyValuePairs);
+            Assert.Contains(new SerializableKeyValuePair<string, string>("GlobalNotification", "True"), policy.KeyValuePairs);
         }
     }
 }

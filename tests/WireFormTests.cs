@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using Torritix.Asimov.FrameworkCore;
+using Torritix.Enterprise.Client.Framework.Contract.ClientAnnunciator;
 using Torritix.Enterprise.Client.Framework.Contract.Common;
 using Torritix.Enterprise.Client.Framework.Contract.Settings;
 using Torritix.Enterprise.Client.Framework.Contract.Toast;
@@ -49,6 +50,17 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Tests
             PluginStateInfo state = RoundTrip(PluginStateInfo.SoftDependencyFailure(DependencyFailCode.PresenceDetectionUnavailable, "no sensor"), typeof(DependencyFailurePluginStateInfo));
             DependencyFailurePluginStateInfo failure = Assert.IsType<DependencyFailurePluginStateInfo>(state);
             Assert.Equal((PluginState.SoftDependencyFailure, DependencyFailCode.PresenceDetectionUnavailable, "no sensor"), (failure.State, failure.FailCode, failure.Reason));
+        }
+
+        [Fact]
+        public void ChangedSettingsAndMetadata_RoundTripBesideTheMessagesThatCarryThem()
+        {
+            ChangedSettings settings = Assert.IsType<ChangedSettings>(RoundTrip<object>(new ChangedSettings(new SettingsName("IToast.GlobalNotification"), false, true), typeof(SettingsChangedMessage), typeof(ChangedSettings)));
+            Assert.Equal((new SettingsName("IToast.GlobalNotification"), (object)false, (object)true), (settings.Name, settings.ValueFrom, settings.ValueTo));
+
+            SettingsItemMetadata after = new SettingsItemMetadata(new DisplayableValue<string>("New"), null, true, false, false);
+            ChangedMetadata metadata = Assert.IsType<ChangedMetadata>(RoundTrip<object>(new ChangedMetadata(new SettingsName("IToast.GlobalNotification"), null, after), typeof(MetadataChangedMessage), typeof(ChangedMetadata)));
+            Assert.True(metadata.ValueTo.IsReadOnly);
         }
 
         [Fact]

@@ -5,11 +5,11 @@ using Torritix.Enterprise.Client.Framework.Contract.Settings;
 namespace Torritix.Enterprise.Client.Framework.Contract.ClientAnnunciator
 {
     /// <summary>
-    /// The wire name differs from the class name, and peers see MetadataChangedMessage. Renaming
-    /// the class is safe, but changing Name is not.
+    /// Has a wire name of its own, apart from the MetadataChangedMessage that carries it, so a
+    /// serializer can know both types.
     /// </summary>
     [Serializable]
-    [DataContract(Name = "MetadataChangedMessage")]
+    [DataContract(Name = "ChangedMetadata")]
     public class ChangedMetadata
     {
         [DataMember(Name = "Name")]
@@ -34,7 +34,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.ClientAnnunciator
     }
 
     [Serializable]
-    [DataContract(Name = "SettingsChangedMessage")]
+    [DataContract(Name = "ChangedSettings")]
     public class ChangedSettings
     {
         [DataMember(Name = "Name")]

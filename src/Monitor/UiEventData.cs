@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 
@@ -17,10 +16,9 @@ public class UiEventData
     private DateTime _lastTime;
 
     /// <summary>
-    /// DataMember is honored only by contract serializers. Under Json.NET's JsonObject opt-out mode
-    /// this property is still written as "clickOn" by the camel-case strategy.
+    /// Written as "object", as NotificationData.ClickOn is.
     /// </summary>
-    [DataMember(Name = "object")]
+    [JsonProperty(PropertyName = "object")]
     public string ClickOn { get; set; }
 
     public UiEventAction Event { get; set; }

@@ -54,9 +54,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.PowerManagement
             stringBuilder.Append("Manufacture Date:           " + this.ManufactureDate + Environment.NewLine);
             stringBuilder.Append("Serial Number:              " + this.SerialNumber + Environment.NewLine);
             stringBuilder.Append("Device Name:                " + this.DeviceName + Environment.NewLine);
-            // Unlike the other string fields this calls ToString, so a null DeviceChemistry throws
-            // here.
-            stringBuilder.Append("Device Chemistry:           " + this.DeviceChemistry.ToString() + Environment.NewLine);
+            stringBuilder.Append("Device Chemistry:           " + this.DeviceChemistry + Environment.NewLine);
             stringBuilder.Append("Design Capacity:            " + this.DesignCapacity.ToString() + Environment.NewLine);
             stringBuilder.Append("Design Voltage:             " + this.DesignVoltage.ToString() + Environment.NewLine);
             stringBuilder.Append("Design Capacity Multiplier: " + this.DesignCapacityMultiplier.ToString() + Environment.NewLine);

@@ -14,7 +14,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.PowerManagement
     /// <summary>
     /// Indicates whether the platform supports thermal modes.
     /// </summary>
-    [DataMember(Name = "Version")]
+    [DataMember(Name = nameof(IsFeatureSupported))]
     public bool IsFeatureSupported { get; set; }
 
     /// <summary>

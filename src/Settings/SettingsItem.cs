@@ -30,7 +30,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
     }
 
     [DataContract(Name = "SettingsItemMetadata"), Serializable()]
-    [TypeConverter(typeof(ObjectToStringConverter<SettingsItem, SettingsItemPropertyBuilder>))]
+    [TypeConverter(typeof(ObjectToStringConverter<SettingsItemMetadata, PropertyBuilder<SettingsItemMetadata>>))]
     public class SettingsItemMetadata
     {
         [DataMember(Name = "Description")]

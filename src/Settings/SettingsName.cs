@@ -26,8 +26,8 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
         private string Value => _Value;
 
         /// <summary>
-        /// Splitting never returns zero parts, so even an empty name has one empty part and IsEmpty
-        /// stays false.
+        /// Splitting never returns zero parts, so even an empty name has one empty part; IsEmpty
+        /// looks at the joined string instead.
         /// </summary>
         private string[] ValueArray => _ValueArray ?? (_ValueArray = _Value.Split(new string[] { DELIMITER }, StringSplitOptions.None));
 
@@ -35,7 +35,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
 
         public int PartCount => ValueArray.Length;
 
-        public bool IsEmpty => PartCount == 0;
+        public bool IsEmpty => string.IsNullOrEmpty(_Value);
 
         public string FirstPart => PartCount <= 0 ? string.Empty : ValueArray[0];
 
@@ -109,8 +109,8 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
 
         public override int GetHashCode()
         {
-            // A default struct has a null _Value, so hashing or comparing it throws.
-            return _Value.GetHashCode();
+            // A default struct has a null _Value, which hashes as 0.
+            return _Value?.GetHashCode() ?? 0;
         }
 
         public override bool Equals(object obj)
@@ -118,7 +118,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
             if (obj is SettingsName)
             {
                 // Ordinal, case-sensitive comparison of the whole dotted string.
-                return ((SettingsName)obj)._Value.Equals(_Value);
+                return string.Equals(((SettingsName)obj)._Value, _Value);
             }
 
             return false;

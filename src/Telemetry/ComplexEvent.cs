@@ -19,14 +19,14 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry
         /// </summary>
         [DataMember(Name = "KeyValuePairs")]
         [XmlElement("KeyValuePairs")]
-        public List<KeyValuePair<string, string>> KeyValuePairs { get; set; }
+        public List<SerializableKeyValuePair<string, string>> KeyValuePairs { get; set; }
 
         /// <summary>
         /// The parameterless constructor is needed for XML deserialization and leaves the list
         /// null.
         /// </summary>
         public ComplexEvent() { }
-        public ComplexEvent(EventTag tag, List<KeyValuePair<string, string>> keyValuePairs) : base(tag)
+        public ComplexEvent(EventTag tag, List<SerializableKeyValuePair<string, string>> keyValuePairs) : base(tag)
         {
             this.KeyValuePairs = keyValuePairs;
         }

@@ -26,7 +26,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry
                 // per key.
                 RemoveExistingEntries("Headless");
                 // With a null list the removal step is skipped and this Add throws.
-                KeyValuePairs.Add(new KeyValuePair<string, string>("Headless", value));
+                KeyValuePairs.Add(new SerializableKeyValuePair<string, string>("Headless", value));
             }
         }
 
@@ -41,7 +41,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry
             set
             {
                 RemoveExistingEntries("SkipProximity");
-                KeyValuePairs.Add(new KeyValuePair<string, string>("SkipProximity", value));
+                KeyValuePairs.Add(new SerializableKeyValuePair<string, string>("SkipProximity", value));
             }
         }
 
@@ -63,7 +63,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry
             {
                 RemoveExistingEntries("TelemetryConsent");
                 // Stored as "True" or "False", which bool.TryParse reads back.
-                KeyValuePairs.Add(new KeyValuePair<string, string>("TelemetryConsent", value.ToString()));
+                KeyValuePairs.Add(new SerializableKeyValuePair<string, string>("TelemetryConsent", value.ToString()));
             }
         }
 
@@ -83,14 +83,14 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry
             set
             {
                 RemoveExistingEntries("GlobalNotification");
-                KeyValuePairs.Add(new KeyValuePair<string, string>("GlobalNotification", value.ToString()));
+                KeyValuePairs.Add(new SerializableKeyValuePair<string, string>("GlobalNotification", value.ToString()));
             }
         }
 
         /// <summary>
         /// Starts from an empty list so the setters below can add entries.
         /// </summary>
-        public ConfigPolicyEvent(string headless, string skipProximity, string telemetryConsent, string globalNotification) : base(new EventTag("UUE-Policy"), new List<KeyValuePair<string, string>>())
+        public ConfigPolicyEvent(string headless, string skipProximity, string telemetryConsent, string globalNotification) : base(new EventTag("UUE-Policy"), new List<SerializableKeyValuePair<string, string>>())
         {
             this.Headless = headless;
             this.SkipProximity = skipProximity;

@@ -16,7 +16,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry
         /// <summary>
         /// EventTag rooted event tag
         /// </summary>
-        [DataMember(Name = "Value")]
+        [DataMember(Name = "Tag")]
         [XmlElement("EventTag")]
         public EventTag Tag { get; set; }
 
@@ -50,7 +50,10 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry
                 return true;
 
             // The match is one way: "UUE-Policy" equals "UUE" but "UUE" does not equal
-            // "UUE-Policy". A null tag or tag value throws here.
+            // "UUE-Policy". A null tag or tag value equals only another null one.
+            if (Tag?.Value == null || other.Tag?.Value == null)
+                return Tag?.Value == other.Tag?.Value;
+
             return Tag.Value.StartsWith(other.Tag.Value) || Tag.Value.Equals(other.Tag.Value);
         }
 
@@ -59,9 +62,9 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry
             if (this.Tag == null)
                 return 0;
 
-            // Uses the EventTag reference hash, so two events with equal tag text in different
-            // objects usually hash differently.
-            return this.Tag.GetHashCode();
+            // Hashes the tag text, so two events with equal tag text in different objects hash
+            // alike.
+            return this.Tag.Value?.GetHashCode() ?? 0;
         }
     }
 }

@@ -338,16 +338,14 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Toast
         /// <inheritdoc/>
         protected override bool CanAddAction()
         {
-            // Counts buttons and context menu items together; the check is <= 5, so an add is
-            // allowed when the sum is 5, giving up to 6 actions.
-            return NotificationModel.Buttons.Count + NotificationModel.ContextMenu.Count <= 5;
+            // Counts buttons and context menu items together, up to 5 actions.
+            return NotificationModel.Buttons.Count + NotificationModel.ContextMenu.Count < 5;
         }
 
         private bool CanAddInput()
         {
-            // Dropdowns and text boxes share a cap; with <= 5 a sixth input can still be added
-            // when the count is 5.
-            return NotificationModel.Dropdowns.Count + NotificationModel.TextBoxes.Count <= 5;
+            // Dropdowns and text boxes share a cap of 5 inputs.
+            return NotificationModel.Dropdowns.Count + NotificationModel.TextBoxes.Count < 5;
         }
     }
 }

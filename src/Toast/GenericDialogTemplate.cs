@@ -104,8 +104,8 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Toast
         /// <inheritdoc/>
         protected override bool CanAddAction()
         {
-            // Buttons and keys together; <= 5 allows a sixth action when the sum is exactly 5.
-            return NotificationModel.Buttons.Count + NotificationModel.Keys.Count <= 5;
+            // Buttons and keys together, up to 5 actions.
+            return NotificationModel.Buttons.Count + NotificationModel.Keys.Count < 5;
         }
     }
 }

@@ -162,9 +162,9 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Toast
         /// <returns>True if another action can be added.</returns>
         protected virtual bool CanAddAction()
         {
-            // Base cap counts buttons only; derived templates override it to include their own
-            // action lists.
-            return NotificationModel.Buttons.Count <= 5;
+            // Base cap of five counts buttons only; derived templates override it to include their
+            // own action lists.
+            return NotificationModel.Buttons.Count < 5;
         }
     }
 }

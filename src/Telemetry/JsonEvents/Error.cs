@@ -10,10 +10,10 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry.JsonEvents
     public class Error : IJsonEventData
     {
         /// <summary>
-        /// Replace makes deserialization assign a new list instead of adding to the one created
-        /// here.
+        /// Replace makes deserialization assign a new list, through the private setter, instead of
+        /// adding to the one created here.
         /// </summary>
         [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
-        public List<ErrorData> Errors { get; } = new List<ErrorData>();
+        public List<ErrorData> Errors { get; private set; } = new List<ErrorData>();
     }
 }

@@ -40,10 +40,10 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Telemetry.JsonEvents
             }
         }
         /// <summary>
-        /// Starts at the minimum DateTime, which marks an unset first start; the setter converts
-        /// any value to UTC.
+        /// Starts at the minimum DateTime, marked as UTC, which marks an unset first start; the
+        /// setter converts any value to UTC.
         /// </summary>
-        private DateTime _firstServiceStartTime = DateTime.MinValue.ToUniversalTime();
+        private DateTime _firstServiceStartTime = DateTime.SpecifyKind(DateTime.MinValue, DateTimeKind.Utc);
         public DateTime FirstServiceStartTime
         {
             get
