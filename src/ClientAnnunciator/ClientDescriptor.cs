@@ -44,9 +44,9 @@ namespace Torritix.Enterprise.Client.Framework.Contract.ClientAnnunciator
             {
                 // A string is also an IEnumerable, so two strings are compared char by char here.
                 // That gives the same result as comparing them as strings.
-                if (Data is System.Collections.IEnumerable ns && descriptor.Data is System.Collections.IEnumerable ts)
+                if (Data is System.Collections.IEnumerable items && descriptor.Data is System.Collections.IEnumerable otherItems)
                 {
-                    return ns.Cast<object>().SequenceEqual(ts.Cast<object>());
+                    return items.Cast<object>().SequenceEqual(otherItems.Cast<object>());
                 }
                 else
                 {

@@ -126,8 +126,8 @@ public class SettingData
         {
             return GetOrCreateSubsetting(settingName);
         }
-        string[] v = settingName.Split('/');
-        return GetOrCreateSubsetting(v[0]).CreateSubSetting(string.Join("/", v.Skip(1)));
+        string[] settingNameParts = settingName.Split('/');
+        return GetOrCreateSubsetting(settingNameParts[0]).CreateSubSetting(string.Join("/", settingNameParts.Skip(1)));
     }
 
     /// <summary>

@@ -65,19 +65,19 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
             var targetValue = (SettingsItem)value;
             AppendProperty("Owner", targetValue.Owner.ToString());
             AppendProperty("Name", targetValue.Name.Invariant);
-            var softValue = targetValue.Value.Invariant;
+            var settingsValue = targetValue.Value.Invariant;
             // A null value prints "<null>"; non-string arrays and IEnumerable<T> values print as
             // "[ a, b ] -> type", each item converted with its element type's converter; other
             // values print as "text -> type", or "<empty>" when the converter yields an empty
             // string.
-            var softValueString = softValue switch
+            var settingsValueString = settingsValue switch
             {
                 null => "<null>",
-                _ when softValue.GetType() is { } valueType && valueType != typeof(string) && (IsArrayValueType(valueType, out var itemType) || IsIEnumerableValueType(valueType, out itemType)) && softValue is IEnumerable valueEnumerable => "[ " + string.Join(", ", from object? item in valueEnumerable select TypeDescriptor.GetConverter(itemType).ConvertToString(item)) + " ] -> " + valueType.GetFullNameCached(),
-                _ when TypeDescriptor.GetConverter(softValue.GetType()) is var converter && converter.ConvertToString(softValue) is var stringValue => stringValue != string.Empty ? stringValue + " -> " + softValue.GetType().GetFullNameCached() : "<empty>",
+                _ when settingsValue.GetType() is { } valueType && valueType != typeof(string) && (IsArrayValueType(valueType, out var itemType) || IsIEnumerableValueType(valueType, out itemType)) && settingsValue is IEnumerable valueEnumerable => "[ " + string.Join(", ", from object? item in valueEnumerable select TypeDescriptor.GetConverter(itemType).ConvertToString(item)) + " ] -> " + valueType.GetFullNameCached(),
+                _ when TypeDescriptor.GetConverter(settingsValue.GetType()) is var converter && converter.ConvertToString(settingsValue) is var stringValue => stringValue != string.Empty ? stringValue + " -> " + settingsValue.GetType().GetFullNameCached() : "<empty>",
                 _ => "<null>",
             };
-            AppendProperty("Value", softValueString);
+            AppendProperty("Value", settingsValueString);
             var metadata = targetValue.Metadata;
             AppendProperty("Description", metadata.Description.Invariant);
             var supportValues = metadata.SupportedValues;
@@ -108,9 +108,9 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
         {
             // Takes the first generic IEnumerable<> among the base interfaces; e.g. List<int>
             // gives int.
-            if (settingsValueType.BaseInterfaces().FirstOrDefault(item => item.IsGenericType && item.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments() is var temp && temp is { Length: 1 })
+            if (settingsValueType.BaseInterfaces().FirstOrDefault(item => item.IsGenericType && item.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments() is var genericArguments && genericArguments is { Length: 1 })
             {
-                itemType = temp[0];
+                itemType = genericArguments[0];
                 return true;
             }
 

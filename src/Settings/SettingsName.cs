@@ -62,9 +62,9 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
         {
             if (length > 0)
             {
-                var SettingsNameParts = new string[length];
-                Array.Copy(ValueArray, startIndex, SettingsNameParts, 0, length);
-                return new SettingsName(SettingsNameParts);
+                var settingsNameParts = new string[length];
+                Array.Copy(ValueArray, startIndex, settingsNameParts, 0, length);
+                return new SettingsName(settingsNameParts);
             }
 
             return new SettingsName(string.Empty);
@@ -77,11 +77,11 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
 
         public SettingsName TrimStart()
         {
-            int PartCount = this.PartCount;
+            int partCount = this.PartCount;
             int startIndex;
 
             // Counts the empty leading parts; ".A.B" has one, giving "A.B".
-            for (startIndex = 0; startIndex < PartCount && ValueArray[startIndex] == string.Empty; startIndex++) ;
+            for (startIndex = 0; startIndex < partCount && ValueArray[startIndex] == string.Empty; startIndex++) ;
 
             if(startIndex <= 0)
             {
@@ -93,13 +93,13 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Settings
 
         public SettingsName TrimEnd()
         {
-            int PartCount = this.PartCount;
+            int partCount = this.PartCount;
             int length;
 
             // Counts down past empty trailing parts; "A.B." becomes "A.B".
-            for (length = PartCount; 0 < length && ValueArray[length - 1] == string.Empty; length--) ;
+            for (length = partCount; 0 < length && ValueArray[length - 1] == string.Empty; length--) ;
 
-            if (length >= PartCount)
+            if (length >= partCount)
             {
                 return this;
             }

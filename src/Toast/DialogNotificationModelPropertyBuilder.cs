@@ -35,16 +35,16 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Toast
                 // each entry ends with a blank line.
                 StringBuilder toReturn = new StringBuilder(Environment.NewLine);
                 
-                foreach (ToastPressKeyModel button in item.Keys)
+                foreach (ToastPressKeyModel key in item.Keys)
                 {
-                    toReturn.Append(nameof(button.Id));
+                    toReturn.Append(nameof(key.Id));
                     toReturn.Append(": ");
-                    toReturn.Append(button.Id);
+                    toReturn.Append(key.Id);
                     toReturn.Append(Environment.NewLine);
 
-                    toReturn.Append(nameof(button.Text));
+                    toReturn.Append(nameof(key.Text));
                     toReturn.Append(": ");
-                    toReturn.Append(button.Text);
+                    toReturn.Append(key.Text);
                     toReturn.Append(Environment.NewLine);
                     toReturn.Append(Environment.NewLine);
                 }

@@ -58,14 +58,14 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Toast
                 return false;
             }
 
-            ToastPressKeyModel newToastButtonModel = new ToastPressKeyModel()
+            ToastPressKeyModel newToastPressKeyModel = new ToastPressKeyModel()
             {
                 Key = key,
                 Id = id,
                 Text = text,
             };
 
-            NotificationModel.Keys.Add(newToastButtonModel);
+            NotificationModel.Keys.Add(newToastPressKeyModel);
             return true;
         }
 

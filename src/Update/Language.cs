@@ -125,8 +125,8 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Update
         {
             if (obj is Language)
             {
-                Language resultLanguage = (Language)obj;
-                return _Value == resultLanguage._Value;
+                Language otherLanguage = (Language)obj;
+                return _Value == otherLanguage._Value;
             }
 
             return false;

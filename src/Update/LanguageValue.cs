@@ -114,10 +114,10 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Update
         {
             if (obj is LanguageValue)
             {
-                LanguageValue resultLanguageValue = (LanguageValue)obj;
+                LanguageValue otherLanguageValue = (LanguageValue)obj;
                 // The comparison is ordinal and case sensitive on the raw string, so "en-US" and
                 // "en-us" differ even though the latter fails Parse.
-                return _Value == resultLanguageValue._Value;
+                return _Value == otherLanguageValue._Value;
             }
 
             return false;

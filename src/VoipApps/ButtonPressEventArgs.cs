@@ -23,14 +23,14 @@ namespace Torritix.Enterprise.Client.Framework.Contract.VoipApps
         /// <summary>
         /// Constructor.
         /// </summary>
-        /// <param name="provide">Application name.</param>
+        /// <param name="provider">Application name.</param>
         /// <param name="buttonId">Button Id that uses this media control.</param>
         /// <param name="on">True: keep the button is pressed status.</param>
-        public ButtonPressEventArgs(VoipAppProvider provide, ButtonID buttonId, bool on)
+        public ButtonPressEventArgs(VoipAppProvider provider, ButtonID buttonId, bool on)
         {
             // The arguments are stored unchecked; the setters are private, so the values are fixed
             // once the event is built.
-            Provider = provide;
+            Provider = provider;
             ButtonId = buttonId;
             On = on;
         }

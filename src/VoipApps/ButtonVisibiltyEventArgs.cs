@@ -23,14 +23,14 @@ namespace Torritix.Enterprise.Client.Framework.Contract.VoipApps
         /// <summary>
         /// Constructor.
         /// </summary>
-        /// <param name="provide">Application name.</param>
+        /// <param name="provider">Application name.</param>
         /// <param name="buttonId">Button ID the controls this media.</param>
         /// <param name="state">True: the button must to be visible.</param>
-        public ButtonVisibiltyEventArgs(VoipAppProvider provide, ButtonID buttonId, bool state)
+        public ButtonVisibiltyEventArgs(VoipAppProvider provider, ButtonID buttonId, bool state)
         {
             // Visible takes the value of the parameter named state; the setters are private, so
             // the event is immutable after construction.
-            Provider = provide;
+            Provider = provider;
             ButtonId = buttonId;
             Visible = state;
         }

@@ -18,13 +18,13 @@ namespace Torritix.Enterprise.Client.Framework.Contract.VoipApps
         /// <summary>
         /// Constructor.
         /// </summary>
-        /// <param name="provide">Application name.</param>
+        /// <param name="provider">Application name.</param>
         /// <param name="newChatMessage">True: there are new chat messages.</param>
-        public ChatMessageEventArgs(VoipAppProvider provide, bool newChatMessage)
+        public ChatMessageEventArgs(VoipAppProvider provider, bool newChatMessage)
         {
             // NewChatMessage only flags that new messages exist; it carries no count or message
             // content.
-            Provider = provide;
+            Provider = provider;
             NewChatMessage = newChatMessage;
         }
     }

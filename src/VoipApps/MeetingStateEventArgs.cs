@@ -18,13 +18,13 @@ namespace Torritix.Enterprise.Client.Framework.Contract.VoipApps
         /// <summary>
         /// Constructor.
         /// </summary>
-        /// <param name="provide">Application name.</param>
+        /// <param name="provider">Application name.</param>
         /// <param name="state">New state.</param>
-        public MeetingStateEventArgs(VoipAppProvider provide, MeetingState state)
+        public MeetingStateEventArgs(VoipAppProvider provider, MeetingState state)
         {
             // Stored as given with no validation; the private setters keep the event args
             // immutable for subscribers.
-            Provider = provide;
+            Provider = provider;
             State = state;
         }
     }
