@@ -219,8 +219,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.Analytics
                 settings.ValidationFlags |= System.Xml.Schema.XmlSchemaValidationFlags.ReportValidationWarnings;
                 using (XmlReader reader = XmlReader.Create(filePath, settings))
                 {
-                    WorkloadAnalysis instance = (WorkloadAnalysis)serializer.Deserialize(reader);
-                    return instance;
+                    return (WorkloadAnalysis)serializer.Deserialize(reader);
                 }
             }
             catch

@@ -60,7 +60,7 @@ namespace Torritix.Enterprise.Client.Framework.Contract.PowerManagement
             stringBuilder.Append("Design Capacity Multiplier: " + this.DesignCapacityMultiplier.ToString() + Environment.NewLine);
             stringBuilder.Append("Piece Part ID:              " + this.PiecePartId + Environment.NewLine);
             stringBuilder.Append("System Index:               " + this.SystemIndex.ToString() + Environment.NewLine);
-            return stringBuilder.ToString(); ;
+            return stringBuilder.ToString();
         }
     }
 }
